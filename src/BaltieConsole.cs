@@ -51,7 +51,7 @@ namespace BaltieProject
             // Parsing follows the current culture's decimal separator; non-numeric text throws
             // FormatException, handled in Main.
             float r = Convert.ToSingle(Console.ReadLine());//načtení polomeru kružnice
-            float pi = 3.1415927f;//proměnná Pí
+            float pi = MathF.PI;//proměnná Pí
             // For example, r = 2 gives about 12.56637.
             float s = pi * r * r;//výpočet obsahu pomocí polomeru
             Console.WriteLine("Vysledek je:"+s);
